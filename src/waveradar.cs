@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class waveradar : MonoBehaviour 
+{
+
+	void Start ()
+	{
+
+	}
+
+	void Update () 
+	{
+		
+	}
+}
