@@ -39,8 +39,9 @@ public class giroscope : MonoBehaviour
 		{
 			Quaternion attitude = Input.gyro.attitude;
 			transform.rotation = Quaternion.Euler(90, 0, 0) * new Quaternion(attitude.x, attitude.y, -attitude.z, -attitude.w);
-			rotX = transform.rotation.eulerAngles.x;
-			rotY = transform.rotation.eulerAngles.y;
+			Vector3 angles = transform.rotation.eulerAngles;
+			rotX = angles.x;
+			rotY = angles.y;
 		}
 
 		if (cat_active & !nashel)
