@@ -158,13 +158,16 @@ public class game
 			s.AppendLine("menu button shown");
 		GameObject cat = GameObject.FindGameObjectWithTag("cats");
 		if (cat != null)
-			s.AppendLine("cat at pitch " + angle(cat.transform.rotation.eulerAngles.x) + " yaw " + angle(cat.transform.rotation.eulerAngles.y)
-				+ ", size " + cat.transform.localScale.x.ToString("0.00", CultureInfo.InvariantCulture));
+		{
+			Vector3 cat_angles = cat.transform.rotation.eulerAngles;
+			s.AppendLine("cat at pitch " + angle(cat_angles.x) + " yaw " + angle(cat_angles.y) + ", size " + cat.transform.localScale.x.ToString("0.00", CultureInfo.InvariantCulture));
+		}
 		GameObject pickup = GameObject.Find("poketball");
 		if (pickup != null)
 		{
 			GameObject ball = pickup.GetComponent<poketball>().ball;
-			s.AppendLine("pickup poketball: ball " + (ball.active ? "shown" : "hidden") + ", spin y " + angle(ball.transform.rotation.eulerAngles.y) + " z " + angle(ball.transform.rotation.eulerAngles.z));
+			Vector3 spin = ball.transform.rotation.eulerAngles;
+			s.AppendLine("pickup poketball: ball " + (ball.active ? "shown" : "hidden") + ", spin y " + angle(spin.y) + " z " + angle(spin.z));
 		}
 		foreach (string sound in AudioSource.heard)
 			s.AppendLine("sound: " + sound);

@@ -89,7 +89,7 @@ namespace UnityEngine
 		public bool active
 		{
 			get { return self_active && (transform.parent == null || transform.parent.gameObject.active); }
-			set { self_active = value; }
+			set { SetActive(value); }
 		}
 
 		public void SetActive(bool value)
