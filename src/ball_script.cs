@@ -97,16 +97,14 @@ public class ball_script : MonoBehaviour {
 						
 						if (camera_view1.gyro_support) {
 								currect_cat = GameObject.FindGameObjectWithTag ("cats");
-								Vector3 temp_obj = currect_cat.transform.rotation.eulerAngles;
-								float temp_x = temp_obj.x;
-								float temp_y = temp_obj.y;
-								if (giroscope.rotY <= temp_y + 8 & giroscope.rotY >= temp_y - 8 & giroscope.rotX <= temp_x + 25 & giroscope.rotX >= temp_x + 3 & temp_x <= 60) {
+								Vector3 cat_angles = currect_cat.transform.rotation.eulerAngles;
+								if (giroscope.rotY <= cat_angles.y + 8 & giroscope.rotY >= cat_angles.y - 8 & giroscope.rotX <= cat_angles.x + 25 & giroscope.rotX >= cat_angles.x + 3 & cat_angles.x <= 60) {
 										see_on_cat = true;
 								} else {
 										see_on_cat = false;
 								}
 				targetpoint_on_radar.SetActive (true);
-				targetpoint_on_radar.transform.localRotation = Quaternion.Euler (90, (giroscope.rotY - temp_y) * -1, 0);
+				targetpoint_on_radar.transform.localRotation = Quaternion.Euler (90, (giroscope.rotY - cat_angles.y) * -1, 0);
 						} else {
 				see_on_cat = true;
 				targetpoint_on_radar.SetActive (true);
