@@ -106,7 +106,7 @@ public class game
 		switch (words.Length == 0 ? "" : words[0] + " " + words.Length)
 		{
 			case "wait 2" when parsed:
-				for (int i = 0; i < Math.Round(numbers[0] * 30); i++)
+				for (int i = 0; i < Math.Round(numbers[0] / frame); i++)
 					Engine.Frame(frame);
 				break;
 			case "look 3" when parsed:
