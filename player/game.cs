@@ -182,9 +182,9 @@ public class game
 
 	static void Main(string[] args)
 	{
-		int seed, at = Array.IndexOf(args, "--seed");
+		int at = Array.IndexOf(args, "--seed");
 		game played = new game(Path.Combine(AppContext.BaseDirectory, "PlayerPrefs.txt"), !args.Contains("--no-gyro"),
-			at >= 0 && at + 1 < args.Length && int.TryParse(args[at + 1], out seed) ? seed : null);
+			at >= 0 && at + 1 < args.Length && int.TryParse(args[at + 1], out int seed) ? seed : null);
 		Console.WriteLine(played.screen());
 		string line;
 		while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
